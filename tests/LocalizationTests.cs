@@ -1,0 +1,24 @@
+using System.Globalization;
+using WPFLocalizeExtension.Engine;
+using Xunit;
+
+public class LocalizationTests
+{
+    public LocalizationTests() => CultureInfo.CurrentUICulture = new CultureInfo("de");
+
+    [Fact]
+    public void LooksUpAndFormatsTexts()
+    {
+        Assert.Equal("Hallo", LocalizeDictionary.Instance.GetLocalizedValue("Greeting"));
+        Assert.Equal("Willkommen, Anna", LocalizeDictionary.Instance.GetLocalizedValue("Welcome", "Anna"));
+        Assert.Equal("1 bis 2", LocalizeDictionary.Instance.GetLocalizedValue("Range", 1, 2));
+    }
+
+    [Fact]
+    public void FailedLookupsGiveTheKey()
+    {
+        Assert.Equal("Missing", LocalizeDictionary.Instance.GetLocalizedValue("Missing"));
+        Assert.Equal("Welcome", LocalizeDictionary.Instance.GetLocalizedValue("Welcome", null));
+        Assert.Equal("Range", LocalizeDictionary.Instance.GetLocalizedValue("Range", 1, null));
+    }
+}
