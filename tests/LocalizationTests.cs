@@ -1,5 +1,7 @@
 using System.Globalization;
 using WPFLocalizeExtension.Engine;
+using WPFLocalizeExtension.Extensions;
+using WPFLocalizeExtension.Providers;
 using Xunit;
 
 public class LocalizationTests
@@ -20,5 +22,15 @@ public class LocalizationTests
         Assert.Equal("Missing", LocalizeDictionary.Instance.GetLocalizedValue("Missing"));
         Assert.Equal("Welcome", LocalizeDictionary.Instance.GetLocalizedValue("Welcome", null));
         Assert.Equal("Range", LocalizeDictionary.Instance.GetLocalizedValue("Range", 1, null));
+    }
+
+    [Fact]
+    public void ShortKeysTakeTheConfiguredDefaults()
+    {
+        new ResxLocalizationProviderConfig { DefaultAssembly = "HoldemManager.Resources", DefaultDictionary = "Strings" };
+        new LocTextExtension("Greeting").ResolveLocalizedValue(out string text);
+        Assert.Equal("Hallo", text);
+        new LocTextExtension("Strings:Greeting").ResolveLocalizedValue(out text);
+        Assert.Equal("Hallo", text);
     }
 }

@@ -8,13 +8,17 @@ namespace WPFLocalizeExtension.Providers
     public static class ResxLocalizationProvider
     {
         /// <summary>
-        /// Reads "Assembly:Dictionary:Key"; throws when the assembly, dictionary or key is unknown.
+        /// Reads "Assembly:Dictionary:Key", "Dictionary:Key" or "Key", taking the missing parts from
+        /// ResxLocalizationProviderConfig.Instance; throws when the assembly, dictionary or key is unknown.
         /// </summary>
         public static string GetLocalizedString(string key, CultureInfo culture)
         {
+            var config = ResxLocalizationProviderConfig.Instance;
             string[] parts = key.Split(':');
-            var resources = new ResourceManager(parts[0] + "." + parts[1], Assembly.Load(parts[0]));
-            return resources.GetString(parts[2], culture) ?? throw new KeyNotFoundException(key);
+            string assembly = parts.Length > 2 ? parts[0] : config.DefaultAssembly;
+            string dictionary = parts.Length > 1 ? parts[parts.Length - 2] : config.DefaultDictionary;
+            var resources = new ResourceManager(assembly + "." + dictionary, Assembly.Load(assembly));
+            return resources.GetString(parts[parts.Length - 1], culture) ?? throw new KeyNotFoundException(key);
         }
     }
 }
