@@ -1,3 +1,5 @@
+using System.ComponentModel;
+using System.ComponentModel.Design;
 using System.Globalization;
 using WPFLocalizeExtension.Engine;
 using WPFLocalizeExtension.Extensions;
@@ -32,5 +34,21 @@ public class LocalizationTests
         Assert.Equal("Hallo", text);
         new LocTextExtension("Strings:Greeting").ResolveLocalizedValue(out text);
         Assert.Equal("Hallo", text);
+    }
+
+    [Fact]
+    public void DesignTimeTakesTheDesignCulture()
+    {
+        new LocalizeDictionaryConfig { DesignCulture = "en" };
+        try
+        {
+            LicenseManager.CurrentContext = new DesigntimeLicenseContext();
+            Assert.Equal("Hello", LocalizeDictionary.Instance.GetLocalizedValue("Greeting"));
+        }
+        finally
+        {
+            LicenseManager.CurrentContext = null;
+        }
+        Assert.Equal("Hallo", LocalizeDictionary.Instance.GetLocalizedValue("Greeting"));
     }
 }

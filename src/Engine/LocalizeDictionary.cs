@@ -1,3 +1,4 @@
+using System.ComponentModel;
 using System.Globalization;
 
 namespace WPFLocalizeExtension.Engine
@@ -6,7 +7,18 @@ namespace WPFLocalizeExtension.Engine
     {
         private static LocalizeDictionary instance;
 
-        public CultureInfo Culture => CultureInfo.CurrentUICulture;
+        /// <summary>
+        /// The design culture while a designer shows the interface, else the UI culture.
+        /// </summary>
+        public CultureInfo Culture
+        {
+            get
+            {
+                string designCulture = LocalizeDictionaryConfig.Instance.DesignCulture;
+                return !string.IsNullOrEmpty(designCulture) && LicenseManager.UsageMode == LicenseUsageMode.Designtime
+                    ? new CultureInfo(designCulture) : CultureInfo.CurrentUICulture;
+            }
+        }
 
         public static LocalizeDictionary Instance => instance ?? (instance = new LocalizeDictionary());
     }
