@@ -8,8 +8,7 @@ namespace WPFLocalizeExtension.Providers
     public static class ResxLocalizationProvider
     {
         /// <summary>
-        /// Reads "Assembly:Dictionary:Key", "Dictionary:Key" or "Key", taking the missing parts from
-        /// ResxLocalizationProviderConfig.Instance; throws when the assembly, dictionary or key is unknown.
+        /// Reads "Assembly:Dictionary:Key", missing parts from the config; throws on an unknown one.
         /// </summary>
         public static string GetLocalizedString(string key, CultureInfo culture)
         {
