@@ -9,14 +9,14 @@ namespace WPFLocalizeExtension.Engine
     /// </summary>
     public static class LocalizeDictionaryExtesions
     {
-        public static string GetLocalizedValue(this LocalizeDictionary original, string key)
+        public static string GetLocalizedValue(this LocalizeDictionary dictionary, string key)
         {
             // Stays empty only if resolution completes without throwing and leaves it empty.
             string result = String.Empty;
             try
             {
-                LocTextExtension b = new LocTextExtension("HoldemManager.Resources:Strings:" + key);
-                b.ResolveLocalizedValue(out result);
+                LocTextExtension locText = new LocTextExtension("HoldemManager.Resources:Strings:" + key);
+                locText.ResolveLocalizedValue(out result);
             }
             catch (Exception e)
             {
@@ -25,15 +25,15 @@ namespace WPFLocalizeExtension.Engine
             }
             return result;
         }
-        public static string GetLocalizedValue(this LocalizeDictionary original, string key, object arg)
+        public static string GetLocalizedValue(this LocalizeDictionary dictionary, string key, object arg)
         {
             string result = String.Empty;
             try
             {
-                LocTextExtension b = new LocTextExtension("HoldemManager.Resources:Strings:" + key);
+                LocTextExtension locText = new LocTextExtension("HoldemManager.Resources:Strings:" + key);
                 // A null arg throws here, so the key is returned instead of the text.
-                b.FormatSegment1 = arg.ToString();
-                b.ResolveLocalizedValue(out result);
+                locText.FormatSegment1 = arg.ToString();
+                locText.ResolveLocalizedValue(out result);
             }
             catch (Exception e)
             {
@@ -41,16 +41,16 @@ namespace WPFLocalizeExtension.Engine
             }
             return result;
         }
-        public static string GetLocalizedValue(this LocalizeDictionary original, string key, object arg1, object arg2)
+        public static string GetLocalizedValue(this LocalizeDictionary dictionary, string key, object arg1, object arg2)
         {
             string result = String.Empty;
             try
             {
-                LocTextExtension b = new LocTextExtension("HoldemManager.Resources:Strings:" + key);
+                LocTextExtension locText = new LocTextExtension("HoldemManager.Resources:Strings:" + key);
                 // If either argument is null, the catch returns the bare key.
-                b.FormatSegment1 = arg1.ToString();
-                b.FormatSegment2 = arg2.ToString();
-                b.ResolveLocalizedValue(out result);
+                locText.FormatSegment1 = arg1.ToString();
+                locText.FormatSegment2 = arg2.ToString();
+                locText.ResolveLocalizedValue(out result);
             }
             catch (Exception e)
             {
