@@ -18,7 +18,7 @@ namespace WPFLocalizeExtension.Engine
                 LocTextExtension locText = new LocTextExtension("HoldemManager.Resources:Strings:" + key);
                 locText.ResolveLocalizedValue(out result);
             }
-            catch (Exception e)
+            catch (Exception)
             {
                 // The original key, without the resource prefix, is what gets shown.
                 result = key;
@@ -35,7 +35,7 @@ namespace WPFLocalizeExtension.Engine
                 locText.FormatSegment1 = arg.ToString();
                 locText.ResolveLocalizedValue(out result);
             }
-            catch (Exception e)
+            catch (Exception)
             {
                 result = key;
             }
@@ -52,7 +52,7 @@ namespace WPFLocalizeExtension.Engine
                 locText.FormatSegment2 = arg2.ToString();
                 locText.ResolveLocalizedValue(out result);
             }
-            catch (Exception e)
+            catch (Exception)
             {
                 result = key;
             }
